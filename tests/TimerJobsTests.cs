@@ -16,11 +16,6 @@ namespace PresentationTimer.Tests
 	{
 		const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
 
-		static object Call(object target, string method, params object[] args)
-		{
-			return target.GetType().GetMethod(method, Private).Invoke(target, args);
-		}
-
 		static T Get<T>(object target, string field)
 		{
 			return (T)target.GetType().GetField(field, Private).GetValue(target);
@@ -28,7 +23,7 @@ namespace PresentationTimer.Tests
 
 		static void Handle(object target, string handler)
 		{
-			Call(target, handler, target, EventArgs.Empty);
+			target.GetType().GetMethod(handler, Private).Invoke(target, new[] { target, EventArgs.Empty });
 		}
 
 		/// <summary>Runs the action and closes the modal box it opens; returns that box's caption, or null.</summary>
