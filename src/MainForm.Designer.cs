@@ -61,6 +61,7 @@ namespace PresentationTimer
             // 
             // btnConfigurar
             // 
+            this.btnConfigurar.Enabled = false;
             this.btnConfigurar.Location = new System.Drawing.Point(275, 2);
             this.btnConfigurar.Name = "btnConfigurar";
             this.btnConfigurar.Size = new System.Drawing.Size(47, 23);

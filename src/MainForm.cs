@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace PresentationTimer
@@ -22,8 +23,7 @@ namespace PresentationTimer
         	text[num++] = tboAlert2.Text;
         	text[num++] = tboAlert3.Text;
 			
-			// A dot is skipped, so any number of dots passes this check; double.Parse may still
-			// reject the text.
+			// A dot is skipped by the character check; the whole text must then parse as a number.
 			for (int i=0;i<text.Length;i++){
         		for(int j=0;j<text[i].Length && flag;j++)
         		{
@@ -36,6 +36,11 @@ namespace PresentationTimer
 	        			}
         			}
 	        	}
+				double value;
+				if (flag && !double.TryParse(text[i], NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out value)){
+					showWarning();
+					flag = false;
+				}
         	}
 			return flag;
 		}
@@ -46,6 +51,7 @@ namespace PresentationTimer
 				btnConfigurar.Text = "Config";
 				pboTimeBar.Value = 0; 
 				this.btnConfigurar.Enabled = false;
+				this.btnaccept.Enabled = true;
 		}
 		void BtnacceptClick(object sender, EventArgs e)
 		{
@@ -55,10 +61,10 @@ namespace PresentationTimer
 		}
 		void startTimer(){
 			// Minutes become seconds, so one progress step is one second; 2.5 minutes gives 150.
-			totalTime = 60 *double.Parse(this.tboTime.Text);
-        	alert1 = 60 *double.Parse(this.tboAlert1.Text);
-        	alert2 = 60 * double.Parse(this.tboAlert2.Text);
-        	alert3 = 60 * double.Parse(this.tboAlert3.Text);
+			totalTime = 60 *double.Parse(this.tboTime.Text, CultureInfo.InvariantCulture);
+        	alert1 = 60 *double.Parse(this.tboAlert1.Text, CultureInfo.InvariantCulture);
+        	alert2 = 60 * double.Parse(this.tboAlert2.Text, CultureInfo.InvariantCulture);
+        	alert3 = 60 * double.Parse(this.tboAlert3.Text, CultureInfo.InvariantCulture);
 			
 			// Collapses the form to hide the config panel; BtnConfigurarClick adds the same height
 			// back.
@@ -105,7 +111,7 @@ namespace PresentationTimer
         	}
         	// The bar stops advancing at Maximum, and the final tick shows the message and stops
         	// the timer.
-        	if (this.pboTimeBar.Value < totalTime)
+        	if (this.pboTimeBar.Value < this.pboTimeBar.Maximum)
      		    this.pboTimeBar.Value+=1;
         	else
         	{

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -107,27 +108,38 @@ namespace PresentationTimer.Tests
 		[Fact]
 		public void ValueThatIsNotANumberShowsErrorAndStartsNothing()
 		{
-			using (MainForm form = ShownMainForm("2x", "1", "1", "1"))
-			{
-				string caption = CaptionOfBoxShownBy(() => Handle(form, "BtnacceptClick"));
-				Assert.Equal("Error", caption);
-				Assert.False(Get<Timer>(form, "timContador").Enabled);
-				Assert.Equal("Config", Get<Button>(form, "btnConfigurar").Text);
+			foreach (string time in new[] { "2x", "1..2", "." }) {
+				using (MainForm form = ShownMainForm(time, "1", "1", "1"))
+				{
+					string caption = CaptionOfBoxShownBy(() => Handle(form, "BtnacceptClick"));
+					Assert.Equal("Error", caption);
+					Assert.False(Get<Timer>(form, "timContador").Enabled);
+					Assert.Equal("Config", Get<Button>(form, "btnConfigurar").Text);
+				}
 			}
 		}
 
 		[Fact]
 		public void StartCollapsesToBarOfTotalSeconds()
 		{
-			using (MainForm form = ShownMainForm("0.25", "0.05", "0.1", "0.2"))
-			{
-				int height = form.Height;
-				Handle(form, "BtnacceptClick");
-				Assert.Equal(15, Get<ProgressBar>(form, "pboTimeBar").Maximum);
-				Assert.True(Get<Timer>(form, "timContador").Enabled);
-				Assert.Equal(height - Get<Panel>(form, "pnlConfig").Height, form.Height);
-				Assert.Equal("Stop", Get<Button>(form, "btnConfigurar").Text);
-				Assert.False(Get<Button>(form, "btnaccept").Enabled);
+			CultureInfo machine = CultureInfo.CurrentCulture;
+			// A comma-decimal culture must still read the dot as the decimal point.
+			foreach (string culture in new[] { machine.Name, "es-ES" }) {
+				CultureInfo.CurrentCulture = new CultureInfo(culture);
+				try {
+					using (MainForm form = ShownMainForm("0.25", "0.05", "0.1", "0.2"))
+					{
+						int height = form.Height;
+						Handle(form, "BtnacceptClick");
+						Assert.Equal(15, Get<ProgressBar>(form, "pboTimeBar").Maximum);
+						Assert.True(Get<Timer>(form, "timContador").Enabled);
+						Assert.Equal(height - Get<Panel>(form, "pnlConfig").Height, form.Height);
+						Assert.Equal("Stop", Get<Button>(form, "btnConfigurar").Text);
+						Assert.False(Get<Button>(form, "btnaccept").Enabled);
+					}
+				} finally {
+					CultureInfo.CurrentCulture = machine;
+				}
 			}
 		}
 
@@ -176,14 +188,17 @@ namespace PresentationTimer.Tests
 		[Fact]
 		public void TickAtMaximumStopsCountdownAndShowsTimeIsUp()
 		{
-			using (MainForm form = ShownMainForm("0.25", "0.05", "0.1", "0.2"))
-			{
-				Handle(form, "BtnacceptClick");
-				Get<ProgressBar>(form, "pboTimeBar").Value = 15;
-				string caption = CaptionOfBoxShownBy(() => Handle(form, "TimContadorTick"));
-				Assert.Equal("Time is up", caption);
-				Assert.False(Get<Timer>(form, "timContador").Enabled);
-				Assert.Equal(15, Get<ProgressBar>(form, "pboTimeBar").Value);
+			// 0.26 minutes is 15.6 seconds: the bar's Maximum is still 15.
+			foreach (string time in new[] { "0.25", "0.26" }) {
+				using (MainForm form = ShownMainForm(time, "0.05", "0.1", "0.2"))
+				{
+					Handle(form, "BtnacceptClick");
+					Get<ProgressBar>(form, "pboTimeBar").Value = 15;
+					string caption = CaptionOfBoxShownBy(() => Handle(form, "TimContadorTick"));
+					Assert.Equal("Time is up", caption);
+					Assert.False(Get<Timer>(form, "timContador").Enabled);
+					Assert.Equal(15, Get<ProgressBar>(form, "pboTimeBar").Value);
+				}
 			}
 		}
 
