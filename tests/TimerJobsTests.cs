@@ -124,8 +124,8 @@ namespace PresentationTimer.Tests
 		{
 			CultureInfo machine = CultureInfo.CurrentCulture;
 			// A comma-decimal culture must still read the dot as the decimal point.
-			foreach (string culture in new[] { machine.Name, "es-ES" }) {
-				CultureInfo.CurrentCulture = new CultureInfo(culture);
+			foreach (CultureInfo culture in new[] { machine, new CultureInfo("es-ES") }) {
+				CultureInfo.CurrentCulture = culture;
 				try {
 					using (MainForm form = ShownMainForm("0.25", "0.05", "0.1", "0.2"))
 					{
