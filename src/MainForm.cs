@@ -14,7 +14,7 @@ namespace PresentationTimer
 		void showWarning(){
 			MessageBox.Show("Introduzca solo valores numericos","Error");
 		}
-		bool checkISNAN(){
+		bool checkIsNumber(){
 			bool flag = true;
 			string[] text = new string[4];
         	int num = 0;
@@ -55,7 +55,7 @@ namespace PresentationTimer
 		}
 		void BtnacceptClick(object sender, EventArgs e)
 		{
-        	if(checkISNAN()){
+        	if(checkIsNumber()){
 				startTimer();	
         	}
 		}
