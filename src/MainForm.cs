@@ -17,11 +17,10 @@ namespace PresentationTimer
 		bool checkIsNumber(){
 			bool flag = true;
 			string[] text = new string[4];
-        	int num = 0;
-        	text[num++] = tboTime.Text;
-        	text[num++] = tboAlert1.Text;
-        	text[num++] = tboAlert2.Text;
-        	text[num++] = tboAlert3.Text;
+        	text[0] = tboTime.Text;
+        	text[1] = tboAlert1.Text;
+        	text[2] = tboAlert2.Text;
+        	text[3] = tboAlert3.Text;
 			
 			// A dot is skipped by the character check; the whole text must then parse as a number.
 			for (int i=0;i<text.Length;i++){
